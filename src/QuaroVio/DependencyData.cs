@@ -19,4 +19,8 @@ namespace QuaroVio
 
         void commit();
     }
+
+    public class DatapileIdRef
+    {
+    }
 }

@@ -22,4 +22,10 @@ namespace Uniblocks {
   public enum MeshRotation {
     none, back, left, right
   }
+
+  public class Voxel : MonoBehaviour {
+  }
+
+  public class VoxelInfo {
+  }
 }
