@@ -1,5 +1,4 @@
 using UnityEngine;
-using Uniblocks;
 
 namespace Uniblocks {
   public enum ColliderType {cube, mesh, none};

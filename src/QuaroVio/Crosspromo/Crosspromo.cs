@@ -1,5 +1,3 @@
-using QuaroVio;
-
 namespace QuaroVio.Crosspromo
 {
 	/// <summary>
